@@ -1,0 +1,36 @@
+using System.Diagnostics;
+using UnityEngine;
+using Xunit;
+
+public class GameTests {
+
+	[Fact]
+	public void SplashLoadsCarMenuAfterThreeSeconds() {
+		Stopwatch clock = Stopwatch.StartNew();
+		new splash().Run();
+		Assert.InRange(clock.Elapsed.TotalSeconds, 2.9, 5);
+		Assert.Equal("CarMenu", Application.loadedLevel);
+	}
+
+	[Fact]
+	public void NextCyclesFromEnv1WhateverTheInspectorHeld() {
+		btncahnger menu = Scenes.CarMenu();
+		menu.a = 2;
+		menu.Run();
+		menu.cahnger();
+		Assert.Equal("010010", Scenes.Shown(menu));
+		menu.cahnger();
+		Assert.Equal("001001", Scenes.Shown(menu));
+		menu.cahnger();
+		Assert.Equal("100100", Scenes.Shown(menu));
+	}
+
+	[Fact]
+	public void BackShowsEnv1AndLeavesPreviews() {
+		btncahnger menu = Scenes.CarMenu();
+		menu.Run();
+		menu.cahnger();
+		menu.cahngerback();
+		Assert.Equal("100010", Scenes.Shown(menu));
+	}
+}
