@@ -28,6 +28,10 @@ public class btncahnger : MonoBehaviour {
         env1.SetActive(true);
         env2.SetActive(false);
         env3.SetActive(false);
+        env1img.SetActive(true);
+        env2img.SetActive(false);
+        env3img.SetActive(false);
+        a = 0;
     }
     public void cahnger()
     {

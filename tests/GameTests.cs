@@ -26,11 +26,13 @@ public class GameTests {
 	}
 
 	[Fact]
-	public void BackShowsEnv1AndLeavesPreviews() {
+	public void BackShowsEnv1AndRestartsTheCycle() {
 		btncahnger menu = Scenes.CarMenu();
 		menu.Run();
 		menu.cahnger();
 		menu.cahngerback();
-		Assert.Equal("100010", Scenes.Shown(menu));
+		Assert.Equal("100100", Scenes.Shown(menu));
+		menu.cahnger();
+		Assert.Equal("010010", Scenes.Shown(menu));
 	}
 }
