@@ -6,7 +6,7 @@ public static class Scenes {
 
 	static void Main(string[] args) {
 		new splash().Run();
-		Console.WriteLine("Loaded " + Application.loadedLevel);
+		Console.WriteLine("Loaded " + Application.loadedLevelName);
 		btncahnger menu = CarMenu();
 		menu.Run();
 		foreach (string arg in args) {

@@ -21,9 +21,9 @@ public class WaitForSeconds {
 
 public static class Application {
 
-	public static string loadedLevel;
+	public static string loadedLevelName;
 
-	public static void LoadLevel(string name) { loadedLevel = name; }
+	public static void LoadLevel(string name) { loadedLevelName = name; }
 }
 
 public class MonoBehaviour {

@@ -9,7 +9,7 @@ public class GameTests {
 		Stopwatch clock = Stopwatch.StartNew();
 		new splash().Run();
 		Assert.InRange(clock.Elapsed.TotalSeconds, 2.9, 5);
-		Assert.Equal("CarMenu", Application.loadedLevel);
+		Assert.Equal("CarMenu", Application.loadedLevelName);
 	}
 
 	[Fact]
